@@ -605,8 +605,8 @@ namespace ECC
             {
                 // Deletion is only requested while the machine is READY or SETTING. The list
                 // itself is not changed here.
-                if (MainParent.theMachine.curState == MachineState.READY ||
-                    MainParent.theMachine.curState == MachineState.SETTING)
+                if (MainParent.theMachine.curState == TordaroLib.MachineState.Idle ||
+                    MainParent.theMachine.curState == TordaroLib.MachineState.Setup)
                 {
                     byte[] data = new byte[MainParent.usb.SpecifiedDevice.OutputReportLength];
 
