@@ -603,7 +603,7 @@ namespace ECC
             int curJobID = GetCurJobIndex();
             if (MainParent.usb.SpecifiedDevice != null && curJobID >= 0 && curJobID < NetJobListView.Items.Count)
             {
-                // Deletion is only requested while the machine is READY or SETTING. The list
+                // Deletion is only requested while the machine is Idle or in Setup. The list
                 // itself is not changed here.
                 if (MainParent.theMachine.curState == TordaroLib.MachineState.Idle ||
                     MainParent.theMachine.curState == TordaroLib.MachineState.Setup)
