@@ -532,20 +532,21 @@ namespace ECC
                     else
                     {
                         // Centimetres are converted back to thousandths of an inch, e.g. 1.27 cm
-                        // gives 1270 / 2.54 = 500. The cast truncates rather than rounds.
-                        newAFHeight = (int)((double)(AFHNUD.Value * 1000) / 2.54);
+                        // gives 1270 / 2.54 = 500, rounded to the nearest thousandth.
+                        newAFHeight = (int)Math.Round((double)(AFHNUD.Value * 1000) / 2.54);
                     }
                     int newAF;
                     int newVG;
                     if (AFCKB.Checked == true)
-                        newAF = 1;
+                        newAF = 2;
                     else
                         newAF = 0;
                     byte newWithVG;
                     if (VGCKB.Checked == true)
                     {
                         newVG = 4;
-                        // Bit 2 (value 4) carries the vector grid setting and bit 0 is always set.
+                        // Bit 1 (value 2) carries auto focus, bit 2 (value 4) the vector grid
+                        // setting, and bit 0 is always set.
                         newWithVG = (byte)(newAF | 0x01 | newVG);
                     }
                     else
@@ -584,12 +585,12 @@ namespace ECC
                         data[17] = (byte)(newRFreq);
 
                         // The diameter goes back to thousandths of an inch, e.g. 2" gives 2000 and
-                        // 5.08 cm gives 5080 / 2.54 = 2000. The 7" maximum gives 7000, which fits
-                        // in two bytes.
+                        // 5.08 cm gives 5080 / 2.54 = 2000, rounded to the nearest thousandth.
+                        // The 7" maximum gives 7000, which fits in two bytes.
                         double newDiameterDbl = (double)ROTDUD.Value * 1000;
                         if (isInch == false)
                             newDiameterDbl = newDiameterDbl / 2.54;
-                        int newDiameter = (int)newDiameterDbl;
+                        int newDiameter = (int)Math.Round(newDiameterDbl);
                         data[18] = (byte)(newDiameter >> 8);
                         data[19] = (byte)(newDiameter);
 

@@ -97,6 +97,41 @@ namespace ECC.Tests
         }
 
         [Fact]
+        public void AutoFocusTravelsInBitOneOfTheUpdate()
+        {
+            using (Harness h = new Harness(Job(0, "Badge")))
+            {
+                JobNetForm jobs = h.Main.Form4JobNet;
+                h.Pump(() => jobs.NetJobListView.Items.Count == 1);
+                h.ClearSent();
+                Get<CheckBox>(jobs, "AFCKB").Checked = false;
+                Click(jobs, "SetXGCB");
+                Get<CheckBox>(jobs, "AFCKB").Checked = true;
+                Click(jobs, "SetXGCB");
+                byte[][] sent = h.Sent(5, 4);
+                Assert.Equal(new byte[] { 0x01, 0x03 }, sent.Select(report => report[11]));
+            }
+        }
+
+        [Fact]
+        public void AnUntouchedThicknessInCentimetresIsSentUnchanged()
+        {
+            using (Harness h = new Harness(Job(0, "Badge", r => { r[18] = 0x03; r[19] = 0xF8; })))
+            {
+                JobNetForm jobs = h.Main.Form4JobNet;
+                h.Pump(() => jobs.NetJobListView.Items.Count == 1);
+                h.Main.Form4SysCfig.SYSUNITCMB.SelectedIndex = 1;
+                Click(jobs, "RefreshXGCB");
+                h.ClearSent();
+                jobs.VSpdNUD.Value = 31;
+                Click(jobs, "SetXGCB");
+                byte[] sent = Assert.Single(h.Sent(5, 4));
+                Assert.Equal(new byte[] { 0x00, 0x1F }, sent.Skip(12).Take(2));
+                Assert.Equal(new byte[] { 0x03, 0xF8 }, sent.Skip(18).Take(2));
+            }
+        }
+
+        [Fact]
         public void StampJobsLockRasterSpeedAndPowerAndOnlyRotaryType2JobsTakeADiameter()
         {
             using (Harness h = new Harness(Job(0, "Stamp", r => r[27] = 0x08), Job(1, "Rotary", r => { r[27] = 0x40; r[28] = 2; }), Job(2, "Flat", r => r[28] = 2)))
