@@ -116,7 +116,6 @@ namespace ECC
         /// </summary>
         private void ShowPage(Form page)
         {
-            page.Location = new Point(0, 0);
             page.Show();
             page.Activate();
             foreach (Form other in new Form[] { Form4JobNet, Form4SysMaint, Form4SysCfig })
