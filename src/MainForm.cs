@@ -21,10 +21,10 @@ namespace ECC
         public SysMaintForm Form4SysMaint;
         public SysCfigForm Form4SysCfig;
 
-        private System.Windows.Forms.Panel PageBarPanel;
-        private System.Windows.Forms.Button JobNetBtn;
-        private System.Windows.Forms.Button SysMaintBtn;
-        private System.Windows.Forms.Button SysCfigBtn;
+        private System.Windows.Forms.ToolStrip PageBarToolStrip;
+        private System.Windows.Forms.ToolStripButton JobNetBtn;
+        private System.Windows.Forms.ToolStripButton SysMaintBtn;
+        private System.Windows.Forms.ToolStripButton SysCfigBtn;
 
         public MainForm()
         {
@@ -49,43 +49,42 @@ namespace ECC
 
         private void InitializeComponent()
         {
-            this.PageBarPanel = new System.Windows.Forms.Panel();
-            this.JobNetBtn = new System.Windows.Forms.Button();
-            this.SysMaintBtn = new System.Windows.Forms.Button();
-            this.SysCfigBtn = new System.Windows.Forms.Button();
-            this.PageBarPanel.SuspendLayout();
+            this.PageBarToolStrip = new System.Windows.Forms.ToolStrip();
+            this.JobNetBtn = new System.Windows.Forms.ToolStripButton();
+            this.SysMaintBtn = new System.Windows.Forms.ToolStripButton();
+            this.SysCfigBtn = new System.Windows.Forms.ToolStripButton();
+            this.PageBarToolStrip.SuspendLayout();
             this.SuspendLayout();
-            this.JobNetBtn.Location = new System.Drawing.Point(9, 6);
+            this.JobNetBtn.AutoSize = false;
             this.JobNetBtn.Name = "JobNetBtn";
             this.JobNetBtn.Size = new System.Drawing.Size(180, 30);
             this.JobNetBtn.Text = "Job List";
             this.JobNetBtn.Click += new System.EventHandler(this.JobNetBtn_Click);
-            this.SysMaintBtn.Location = new System.Drawing.Point(195, 6);
+            this.SysMaintBtn.AutoSize = false;
             this.SysMaintBtn.Name = "SysMaintBtn";
             this.SysMaintBtn.Size = new System.Drawing.Size(180, 30);
             this.SysMaintBtn.Text = "Maintenance";
             this.SysMaintBtn.Click += new System.EventHandler(this.SysMaintBtn_Click);
-            this.SysCfigBtn.Location = new System.Drawing.Point(381, 6);
+            this.SysCfigBtn.AutoSize = false;
             this.SysCfigBtn.Name = "SysCfigBtn";
             this.SysCfigBtn.Size = new System.Drawing.Size(180, 30);
             this.SysCfigBtn.Text = "System Configuration";
             this.SysCfigBtn.Click += new System.EventHandler(this.SysCfigBtn_Click);
-            this.PageBarPanel.BackColor = System.Drawing.Color.SteelBlue;
-            this.PageBarPanel.Controls.Add(this.JobNetBtn);
-            this.PageBarPanel.Controls.Add(this.SysMaintBtn);
-            this.PageBarPanel.Controls.Add(this.SysCfigBtn);
-            this.PageBarPanel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.PageBarPanel.Font = new System.Drawing.Font("Tahoma", 9.5F, System.Drawing.FontStyle.Bold);
-            this.PageBarPanel.Name = "PageBarPanel";
-            this.PageBarPanel.Size = new System.Drawing.Size(1284, 42);
+            this.PageBarToolStrip.BackColor = System.Drawing.Color.SteelBlue;
+            this.PageBarToolStrip.Font = new System.Drawing.Font("Tahoma", 9.5F, System.Drawing.FontStyle.Bold);
+            this.PageBarToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.PageBarToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.JobNetBtn, this.SysMaintBtn, this.SysCfigBtn });
+            this.PageBarToolStrip.Name = "PageBarToolStrip";
+            this.PageBarToolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
             this.ClientSize = new System.Drawing.Size(1284, 846);
-            this.Controls.Add(this.PageBarPanel);
+            this.Controls.Add(this.PageBarToolStrip);
             this.IsMdiContainer = true;
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Location = new System.Drawing.Point(0, 0);
             this.Text = "ECC";
-            this.PageBarPanel.ResumeLayout(false);
+            this.PageBarToolStrip.ResumeLayout(false);
+            this.PageBarToolStrip.PerformLayout();
             this.ResumeLayout(false);
         }
 
@@ -97,7 +96,7 @@ namespace ECC
             base.OnLoad(e);
             ShowPage(Form4JobNet);
             // The window takes the page's size as shown, which fonts may have scaled.
-            ClientSize = new Size(Form4JobNet.Width + 4, Form4JobNet.Height + PageBarPanel.Height + 4);
+            ClientSize = new Size(Form4JobNet.Width + 4, Form4JobNet.Height + PageBarToolStrip.Height + 4);
             usb.CheckDevicePresent();
         }
 

@@ -111,6 +111,20 @@ namespace ECC.Tests
             Raise(Get<Control>(form, button), "OnClick", EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Clicks a page bar button as the mouse does: a move, a press and a release go through the
+        /// bar's window messages, so the focus moves as a real click moves it.
+        /// </summary>
+        public void ClickPage(string button)
+        {
+            ToolStripItem item = Get<ToolStripItem>(Main, button);
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            IntPtr at = (IntPtr)(((item.Bounds.Y + item.Bounds.Height / 2) << 16) | (item.Bounds.X + item.Bounds.Width / 2));
+            foreach (int message in new[] { 0x200, 0x201, 0x202 })
+                wndProc.Invoke(item.Owner, new object[] { Message.Create(item.Owner.Handle, message, IntPtr.Zero, at) });
+            Application.DoEvents();
+        }
+
         public void Dispose()
         {
             Main.Close();

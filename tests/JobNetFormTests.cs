@@ -68,9 +68,9 @@ namespace ECC.Tests
             {
                 JobNetForm jobs = h.Main.Form4JobNet;
                 h.Pump(() => jobs.NetJobListView.Items.Count == 1);
-                Get<Button>(h.Main, "SysCfigBtn").PerformClick();
+                h.ClickPage("SysCfigBtn");
                 h.Main.Form4SysCfig.SYSUNITCMB.SelectedIndex = 1;
-                Get<Button>(h.Main, "JobNetBtn").PerformClick();
+                h.ClickPage("JobNetBtn");
                 h.Pump(() => jobs.SizeTB.Text == "25.4 X 12.7 cm");
                 Assert.Equal(30.48m, jobs.AFHNUD.Maximum);
                 Assert.Equal(17.78m, jobs.ROTDUD.Maximum);

@@ -56,13 +56,15 @@ namespace ECC.Tests
         {
             using (Harness h = new Harness())
             {
-                Get<Button>(h.Main, "SysMaintBtn").PerformClick();
+                h.ClickPage("SysMaintBtn");
                 h.ClearSent();
                 h.Pump(() => h.Sent(0, 6).Length >= 2);
-                Get<Button>(h.Main, "JobNetBtn").PerformClick();
+                h.ClickPage("JobNetBtn");
                 h.ClearSent();
                 h.Wait(1200);
                 Assert.Empty(h.Sent(0, 6));
+                h.ClickPage("SysMaintBtn");
+                h.Pump(() => h.Sent(0, 6).Length >= 2);
             }
         }
 
