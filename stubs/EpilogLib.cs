@@ -1,6 +1,6 @@
 // Stand-in for EpilogLib, the job library the program reads engraving jobs from. No package
 // registry serves it: this holds the job fields the job list page reads, decoded from the
-// machine's job report (5,1) as shared/device-reports.md lays it out.
+// machine's job report (5,1) as the README lays it out.
 using System.Text;
 
 namespace EpilogLib
