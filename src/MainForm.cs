@@ -76,6 +76,7 @@ namespace ECC
             this.PageBarToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.JobNetBtn, this.SysMaintBtn, this.SysCfigBtn });
             this.PageBarToolStrip.Name = "PageBarToolStrip";
             this.PageBarToolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.PageBarToolStrip.ShowItemToolTips = false;
             this.ClientSize = new System.Drawing.Size(1284, 846);
             this.Controls.Add(this.PageBarToolStrip);
             this.IsMdiContainer = true;
