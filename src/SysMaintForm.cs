@@ -1183,7 +1183,7 @@ namespace ECC {
                 }
             }
             else {
-                statusTimer.Stop();
+                tableTimer.Stop();
             }
         }
 
