@@ -15,7 +15,7 @@ namespace ECC
             this.RightPanel = new System.Windows.Forms.Panel();
             this.BackPanel = new System.Windows.Forms.Panel();
             this.NetJobListView = new XGWinFormControlLib.XGListView();
-            this.column1FileNmae = new System.Windows.Forms.ColumnHeader();
+            this.columnFileName = new System.Windows.Forms.ColumnHeader();
             this.columnRunTime = new System.Windows.Forms.ColumnHeader();
             this.LasrTypeXGCB = new XGWinFormControlLib.XUColorButton();
             this.LasrTypeTB = new System.Windows.Forms.TextBox();
@@ -137,7 +137,7 @@ namespace ECC
             // 
             this.NetJobListView.BackColor = System.Drawing.Color.WhiteSmoke;
             this.NetJobListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.column1FileNmae,
+            this.columnFileName,
             this.columnRunTime});
             this.NetJobListView.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
             this.NetJobListView.ForeColor = System.Drawing.Color.DarkBlue;
@@ -151,9 +151,9 @@ namespace ECC
             this.NetJobListView.View = System.Windows.Forms.View.Details;
             this.NetJobListView.SelectedIndexChanged += new System.EventHandler(this.NetJobListView_SelectedIndexChanged);
             // 
-            // column1FileNmae
+            // columnFileName
             // 
-            this.column1FileNmae.Width = 270;
+            this.columnFileName.Width = 270;
             // 
             // columnRunTime
             // 

@@ -34,7 +34,7 @@ namespace ECC
         private System.Windows.Forms.Panel BackPanel;
         private XGDrawSlider RPwrXGDS;
         private XGDrawSlider RSpdXGDS;
-        private System.Windows.Forms.ColumnHeader column1FileNmae;
+        private System.Windows.Forms.ColumnHeader columnFileName;
         public XGListView NetJobListView;
         private XUColorButton DeleteXGCB;
         private System.Windows.Forms.GroupBox GenSetGB;

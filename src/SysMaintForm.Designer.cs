@@ -53,7 +53,7 @@ namespace ECC {
             this.columnXYSwitch = new System.Windows.Forms.ColumnHeader();
             this.columnXYStatus = new System.Windows.Forms.ColumnHeader();
             this.DoorListView = new XGWinFormControlLib.XGListView();
-            this.columnSenorList = new System.Windows.Forms.ColumnHeader();
+            this.columnSensorList = new System.Windows.Forms.ColumnHeader();
             this.columnStatus = new System.Windows.Forms.ColumnHeader();
             this.ReportXGCB = new XGWinFormControlLib.XUColorButton();
             this.RefreshXGCB = new XGWinFormControlLib.XUColorButton();
@@ -620,7 +620,7 @@ namespace ECC {
             this.DoorListView.Alignment = System.Windows.Forms.ListViewAlignment.SnapToGrid;
             this.DoorListView.BackColor = System.Drawing.Color.LightSteelBlue;
             this.DoorListView.Columns.AddRange( new System.Windows.Forms.ColumnHeader[] {
-            this.columnSenorList,
+            this.columnSensorList,
             this.columnStatus} );
             this.DoorListView.Enabled = false;
             this.DoorListView.Font = new System.Drawing.Font( "Tahoma", 16.5F, System.Drawing.FontStyle.Bold );
@@ -635,10 +635,10 @@ namespace ECC {
             this.DoorListView.UseCompatibleStateImageBehavior = false;
             this.DoorListView.View = System.Windows.Forms.View.Details;
             // 
-            // columnSenorList
+            // columnSensorList
             // 
-            this.columnSenorList.Text = "Door Interlocks";
-            this.columnSenorList.Width = 140;
+            this.columnSensorList.Text = "Door Interlocks";
+            this.columnSensorList.Width = 140;
             // 
             // columnStatus
             // 
@@ -946,7 +946,7 @@ namespace ECC {
         private XGWinFormControlLib.XUColorButton RefreshXGCB;
         private System.Windows.Forms.Timer statusTimer;
         private XGWinFormControlLib.XGListView DoorListView;
-        private System.Windows.Forms.ColumnHeader columnSenorList;
+        private System.Windows.Forms.ColumnHeader columnSensorList;
         private System.Windows.Forms.ColumnHeader columnStatus;
         private XGWinFormControlLib.XGListView XYListView;
         private System.Windows.Forms.ColumnHeader columnXYSwitch;
