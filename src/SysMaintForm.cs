@@ -76,174 +76,174 @@ namespace ECC {
             // The update code addresses them by index, so count and order must stay as built. Each
             // row starts with one status subitem, or two on the AMC list, which the update code
             // replaces.
-            ListViewItem XGKItem0 = new ListViewItem();
-            ListViewItem XGKItem1 = new ListViewItem();
-            ListViewItem XGKItem2 = new ListViewItem();
-            ListViewItem XGKItem3 = new ListViewItem();  
-            ListViewItem XGKItem4 = new ListViewItem();
+            ListViewItem doorItem0 = new ListViewItem();
+            ListViewItem doorItem1 = new ListViewItem();
+            ListViewItem doorItem2 = new ListViewItem();
+            ListViewItem doorItem3 = new ListViewItem();  
+            ListViewItem doorItem4 = new ListViewItem();
 
             // currentCulture is still null here, so GetString falls back to the thread's current
             // UI culture until switch_language runs. The leading spaces position the text inside
             // the owner-drawn column.
-            XGKItem0.Text = "        " + res_man.GetString( "all", currentCulture );
-            XGKItem0.SubItems.Add( res_man.GetString( strClosed, currentCulture ) );
-            DoorListView.Items.Insert( 0, XGKItem0 );
+            doorItem0.Text = "        " + res_man.GetString( "all", currentCulture );
+            doorItem0.SubItems.Add( res_man.GetString( strClosed, currentCulture ) );
+            DoorListView.Items.Insert( 0, doorItem0 );
 
-            XGKItem1.Text = "       " + "01";
-            XGKItem1.SubItems.Add( res_man.GetString( strClosed, currentCulture ) );
-            DoorListView.Items.Insert( 1, XGKItem1 );
+            doorItem1.Text = "       " + "01";
+            doorItem1.SubItems.Add( res_man.GetString( strClosed, currentCulture ) );
+            DoorListView.Items.Insert( 1, doorItem1 );
 
-            XGKItem2.Text = "       " + "02";
-            XGKItem2.SubItems.Add( res_man.GetString( strClosed, currentCulture ) );
-            DoorListView.Items.Insert( 2, XGKItem2 );
+            doorItem2.Text = "       " + "02";
+            doorItem2.SubItems.Add( res_man.GetString( strClosed, currentCulture ) );
+            DoorListView.Items.Insert( 2, doorItem2 );
               
-            XGKItem3.Text = "       " + "03";
-            XGKItem3.SubItems.Add( res_man.GetString( strClosed, currentCulture ) );
-            DoorListView.Items.Insert( 3, XGKItem3 );
+            doorItem3.Text = "       " + "03";
+            doorItem3.SubItems.Add( res_man.GetString( strClosed, currentCulture ) );
+            DoorListView.Items.Insert( 3, doorItem3 );
 
-            XGKItem4.Text = "       " + "04";
-            XGKItem4.SubItems.Add( res_man.GetString( strClosed, currentCulture ) );
-            DoorListView.Items.Insert( 4, XGKItem4 );
+            doorItem4.Text = "       " + "04";
+            doorItem4.SubItems.Add( res_man.GetString( strClosed, currentCulture ) );
+            DoorListView.Items.Insert( 4, doorItem4 );
 
-            ListViewItem XGYItem0 = new ListViewItem();
-            ListViewItem XGYItem1 = new ListViewItem();
-            ListViewItem XGYItem2 = new ListViewItem();
-            ListViewItem XGYItem3 = new ListViewItem();
+            ListViewItem xyItem0 = new ListViewItem();
+            ListViewItem xyItem1 = new ListViewItem();
+            ListViewItem xyItem2 = new ListViewItem();
+            ListViewItem xyItem3 = new ListViewItem();
 
-            XGYItem0.Text = "     " + res_man.GetString( "xLeft", currentCulture );
-            XGYItem0.SubItems.Add( strOff );
-            XYListView.Items.Insert( 0, XGYItem0 );
+            xyItem0.Text = "     " + res_man.GetString( "xLeft", currentCulture );
+            xyItem0.SubItems.Add( strOff );
+            XYListView.Items.Insert( 0, xyItem0 );
 
-            XGYItem1.Text = "     " + res_man.GetString( "xRight", currentCulture );
-            XGYItem1.SubItems.Add( strOff );
-            XYListView.Items.Insert( 1, XGYItem1 );
+            xyItem1.Text = "     " + res_man.GetString( "xRight", currentCulture );
+            xyItem1.SubItems.Add( strOff );
+            XYListView.Items.Insert( 1, xyItem1 );
 
-            XGYItem2.Text = "     " + res_man.GetString( "yRear", currentCulture );
-            XGYItem2.SubItems.Add( strOff );
-            XYListView.Items.Insert( 2, XGYItem2 );
+            xyItem2.Text = "     " + res_man.GetString( "yRear", currentCulture );
+            xyItem2.SubItems.Add( strOff );
+            XYListView.Items.Insert( 2, xyItem2 );
 
-            XGYItem3.Text = "     " + res_man.GetString( "yFront", currentCulture );
-            XGYItem3.SubItems.Add( strOff );
-            XYListView.Items.Insert( 3, XGYItem3 );
+            xyItem3.Text = "     " + res_man.GetString( "yFront", currentCulture );
+            xyItem3.SubItems.Add( strOff );
+            XYListView.Items.Insert( 3, xyItem3 );
 
 
-            ListViewItem XGZItem0 = new ListViewItem();
-            ListViewItem XGZItem1 = new ListViewItem();
-            ListViewItem XGZItem2 = new ListViewItem();
-            ListViewItem XGZItem3 = new ListViewItem();
+            ListViewItem zItem0 = new ListViewItem();
+            ListViewItem zItem1 = new ListViewItem();
+            ListViewItem zItem2 = new ListViewItem();
+            ListViewItem zItem3 = new ListViewItem();
             
-            XGZItem0.Text = "     " + res_man.GetString( "up", currentCulture );
-            XGZItem0.SubItems.Add( strOff );
-            ZListView.Items.Insert( 0, XGZItem0 );
+            zItem0.Text = "     " + res_man.GetString( "up", currentCulture );
+            zItem0.SubItems.Add( strOff );
+            ZListView.Items.Insert( 0, zItem0 );
 
-            XGZItem1.Text = "     " + res_man.GetString( "mid", currentCulture );
-            XGZItem1.SubItems.Add( strOff );
-            ZListView.Items.Insert( 1, XGZItem1 );
+            zItem1.Text = "     " + res_man.GetString( "mid", currentCulture );
+            zItem1.SubItems.Add( strOff );
+            ZListView.Items.Insert( 1, zItem1 );
 
-            XGZItem2.Text = "     " + res_man.GetString( "down", currentCulture ); ;
-            XGZItem2.SubItems.Add( strOff );
-            ZListView.Items.Insert( 2, XGZItem2 );
+            zItem2.Text = "     " + res_man.GetString( "down", currentCulture );
+            zItem2.SubItems.Add( strOff );
+            ZListView.Items.Insert( 2, zItem2 );
 
-            XGZItem3.Text = "     " + res_man.GetString( "crash", currentCulture ); ;
-            XGZItem3.SubItems.Add( strOff );
-            ZListView.Items.Insert( 3, XGZItem3 );
+            zItem3.Text = "     " + res_man.GetString( "crash", currentCulture );
+            zItem3.SubItems.Add( strOff );
+            ZListView.Items.Insert( 3, zItem3 );
 
-            ListViewItem XGAItem0 = new ListViewItem();
-            ListViewItem XGAItem1 = new ListViewItem();
-            ListViewItem XGAItem2 = new ListViewItem();
-            ListViewItem XGAItem3 = new ListViewItem();
-            ListViewItem XGAItem4 = new ListViewItem();
-            ListViewItem XGAItem5 = new ListViewItem();
-            ListViewItem XGAItem6 = new ListViewItem();
-            ListViewItem XGAItem7 = new ListViewItem();
-            ListViewItem XGAItem8 = new ListViewItem();
-            ListViewItem XGAItem9 = new ListViewItem();
-            ListViewItem XGAItem10 = new ListViewItem();
-            ListViewItem XGAItem11 = new ListViewItem();
-            ListViewItem XGAItem12 = new ListViewItem();
-            ListViewItem XGAItem13 = new ListViewItem();
-            ListViewItem XGAItem14 = new ListViewItem();
-            ListViewItem XGAItem15 = new ListViewItem();
+            ListViewItem amcItem0 = new ListViewItem();
+            ListViewItem amcItem1 = new ListViewItem();
+            ListViewItem amcItem2 = new ListViewItem();
+            ListViewItem amcItem3 = new ListViewItem();
+            ListViewItem amcItem4 = new ListViewItem();
+            ListViewItem amcItem5 = new ListViewItem();
+            ListViewItem amcItem6 = new ListViewItem();
+            ListViewItem amcItem7 = new ListViewItem();
+            ListViewItem amcItem8 = new ListViewItem();
+            ListViewItem amcItem9 = new ListViewItem();
+            ListViewItem amcItem10 = new ListViewItem();
+            ListViewItem amcItem11 = new ListViewItem();
+            ListViewItem amcItem12 = new ListViewItem();
+            ListViewItem amcItem13 = new ListViewItem();
+            ListViewItem amcItem14 = new ListViewItem();
+            ListViewItem amcItem15 = new ListViewItem();
 
-            XGAItem0.Text = "  " + res_man.GetString( "internalError", currentCulture );
-            XGAItem0.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem0.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 0, XGAItem0 );
+            amcItem0.Text = "  " + res_man.GetString( "internalError", currentCulture );
+            amcItem0.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem0.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 0, amcItem0 );
 
-            XGAItem1.Text = "  " + res_man.GetString( "currentOvershoot", currentCulture );
-            XGAItem1.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem1.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 1, XGAItem1 );
+            amcItem1.Text = "  " + res_man.GetString( "currentOvershoot", currentCulture );
+            amcItem1.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem1.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 1, amcItem1 );
 
-            XGAItem2.Text = "  " + res_man.GetString( "underVoltage", currentCulture ); ;
-            XGAItem2.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem2.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 2, XGAItem2 );
+            amcItem2.Text = "  " + res_man.GetString( "underVoltage", currentCulture );
+            amcItem2.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem2.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 2, amcItem2 );
 
-            XGAItem3.Text = "  " + res_man.GetString( "overVoltage", currentCulture );
-            XGAItem3.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem3.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 3, XGAItem3 );
+            amcItem3.Text = "  " + res_man.GetString( "overVoltage", currentCulture );
+            amcItem3.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem3.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 3, amcItem3 );
 
-            XGAItem4.Text = "  " + res_man.GetString( "overTemperature", currentCulture );
-            XGAItem4.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem4.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 4, XGAItem4 );
+            amcItem4.Text = "  " + res_man.GetString( "overTemperature", currentCulture );
+            amcItem4.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem4.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 4, amcItem4 );
 
-            XGAItem5.Text = "  " + res_man.GetString( "invalHallState", currentCulture );
-            XGAItem5.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem5.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 5, XGAItem5 );
+            amcItem5.Text = "  " + res_man.GetString( "invalHallState", currentCulture );
+            amcItem5.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem5.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 5, amcItem5 );
 
-            XGAItem6.Text = "  " + res_man.GetString( "atCommand", currentCulture );
-            XGAItem6.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem6.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 6, XGAItem6 );
+            amcItem6.Text = "  " + res_man.GetString( "atCommand", currentCulture );
+            amcItem6.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem6.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 6, amcItem6 );
 
-            XGAItem7.Text = "  " + res_man.GetString( "velFollowError", currentCulture ); ;
-            XGAItem7.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem7.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 7, XGAItem7 );
+            amcItem7.Text = "  " + res_man.GetString( "velFollowError", currentCulture );
+            amcItem7.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem7.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 7, amcItem7 );
 
-            XGAItem8.Text = "  " + res_man.GetString( "posFollowError", currentCulture ); ;
-            XGAItem8.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem8.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 8, XGAItem8 );
+            amcItem8.Text = "  " + res_man.GetString( "posFollowError", currentCulture );
+            amcItem8.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem8.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 8, amcItem8 );
 
-            XGAItem9.Text = "  " + res_man.GetString( "homingActive", currentCulture ); ;
-            XGAItem9.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem9.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 9, XGAItem9 );
+            amcItem9.Text = "  " + res_man.GetString( "homingActive", currentCulture );
+            amcItem9.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem9.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 9, amcItem9 );
 
-            XGAItem10.Text = "  " + res_man.GetString( "pvtBufFull", currentCulture );
-            XGAItem10.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem10.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 10, XGAItem10 );
+            amcItem10.Text = "  " + res_man.GetString( "pvtBufFull", currentCulture );
+            amcItem10.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem10.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 10, amcItem10 );
 
-            XGAItem11.Text = "  " + res_man.GetString( "pvtBufEmpty", currentCulture );
-            XGAItem11.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem11.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 11, XGAItem11 );
+            amcItem11.Text = "  " + res_man.GetString( "pvtBufEmpty", currentCulture );
+            amcItem11.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem11.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 11, amcItem11 );
 
-            XGAItem12.Text = "  " + res_man.GetString( "pvtBufThreshold", currentCulture );
-            XGAItem12.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem12.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 12, XGAItem12 );
+            amcItem12.Text = "  " + res_man.GetString( "pvtBufThreshold", currentCulture );
+            amcItem12.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem12.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 12, amcItem12 );
 
-            XGAItem13.Text = "  " + res_man.GetString( "pvtBufFailure", currentCulture );
-            XGAItem13.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem13.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 13, XGAItem13 );
+            amcItem13.Text = "  " + res_man.GetString( "pvtBufFailure", currentCulture );
+            amcItem13.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem13.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 13, amcItem13 );
 
-            XGAItem14.Text = "  " + res_man.GetString( "pvtBufEmptyStop", currentCulture );
-            XGAItem14.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem14.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 14, XGAItem14 );
+            amcItem14.Text = "  " + res_man.GetString( "pvtBufEmptyStop", currentCulture );
+            amcItem14.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem14.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 14, amcItem14 );
 
-            XGAItem15.Text = "  " + res_man.GetString( "pvtBufSeqError", currentCulture );
-            XGAItem15.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            XGAItem15.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
-            AMCListView.Items.Insert( 15, XGAItem15 );
+            amcItem15.Text = "  " + res_man.GetString( "pvtBufSeqError", currentCulture );
+            amcItem15.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            amcItem15.SubItems.Add( res_man.GetString( strOff, currentCulture ) );
+            AMCListView.Items.Insert( 15, amcItem15 );
 
             // These handlers are wired here rather than in the designer. Full table home depends
             // on press and release timing, not on Click.
@@ -310,7 +310,7 @@ namespace ECC {
             ZListView.Items[0].Text = "     " + res_man.GetString( "up", currentCulture );
             ZListView.Items[1].Text = "     " + res_man.GetString( "mid", currentCulture );
             ZListView.Items[2].Text = "     " + res_man.GetString( "down", currentCulture );
-            ZListView.Items[3].Text = "     " + res_man.GetString( "crash", currentCulture ); ;
+            ZListView.Items[3].Text = "     " + res_man.GetString( "crash", currentCulture );
 
             AMCListView.Items[0].Text = "  " + res_man.GetString( "internalError", currentCulture );
             AMCListView.Items[1].Text = "  " + res_man.GetString( "currentOvershoot", currentCulture );
@@ -1100,7 +1100,7 @@ namespace ECC {
         /// machine in Setup. In any other state the click is ignored.
         /// </summary>
         private void RestoreHomeXGCB_Click( object sender, EventArgs e ) {
-            if( ( ( MainParent.usb.SpecifiedDevice != null ) ) && ( MainParent.theMachine.curState == TordaroLib.MachineState.Setup ) )  {
+            if( ( MainParent.usb.SpecifiedDevice != null ) && ( MainParent.theMachine.curState == TordaroLib.MachineState.Setup ) ) {
                 byte[] data = new byte[MainParent.usb.SpecifiedDevice.OutputReportLength];
                 data[1] = 3;
                 data[2] = 0;
