@@ -201,7 +201,6 @@ namespace ECC
             if (NetJobListView.InvokeRequired)
             {
                 UpdateJobInfoCallback del = new UpdateJobInfoCallback(UpdateJobInfo);
-                if (this == null) return;
                 this.Invoke(del, index);
             }
             else
@@ -219,7 +218,6 @@ namespace ECC
             if (NetJobListView.InvokeRequired)
             {
                 ClearResetFormCallback del = new ClearResetFormCallback(ClearResetForm);
-                if (this == null) return;
                 this.Invoke(del);
             }
             else
@@ -237,7 +235,6 @@ namespace ECC
             if (NetJobListView.InvokeRequired)
             {
                 SelectJobListViewCallback del = new SelectJobListViewCallback(SelectJobListView);
-                if (this == null) return;
                 this.Invoke(del, index);
             }
             else
@@ -254,7 +251,6 @@ namespace ECC
             if (NetJobListView.InvokeRequired)
             {
                 InsertItemToJobListViewCallback del = new InsertItemToJobListViewCallback(InsertItemToJobListView);
-                if (this == null) return;
                 this.Invoke(del, index, theItem);
             }
             else
@@ -271,7 +267,6 @@ namespace ECC
             if (NetJobListView.InvokeRequired)
             {
                 DisplayJobNetInfoCallback del = new DisplayJobNetInfoCallback(DisplayJobNetInfo);
-                if (this == null) return;
                 this.Invoke(del);
             }
             else
@@ -351,8 +346,7 @@ namespace ECC
                         }
                         // Unit index 0 selects inches; any other index selects centimetres. The
                         // numbers are formatted with the current culture.
-                        if (MainParent.
-                        Form4SysCfig.SYSUNITCMB.SelectedIndex == 0)
+                        if (MainParent.Form4SysCfig.SYSUNITCMB.SelectedIndex == 0)
                         {
                             SizeTB.Text = curJob.jobWidthDbl.ToString() + " X " + curJob.jobHeightDbl.ToString() + " \"";
                         }
@@ -362,16 +356,16 @@ namespace ECC
                         }
                         // Before switch_language runs, currentCulture is null, and ResourceManager
                         // then uses the current UI culture.
-                        AFTB.Text = curJob.isAutoFocus() ? res_man.GetString("yes", (CultureInfo)currentCulture) : res_man.GetString("no", currentCulture);
-                        AFCKB.Checked = curJob.isAutoFocus() ? true : false;
-                        VGTB.Text = curJob.withVectorGrid ? res_man.GetString("yes", (CultureInfo)currentCulture) : res_man.GetString("no", (CultureInfo)currentCulture);
+                        AFTB.Text = curJob.isAutoFocus() ? res_man.GetString("yes", currentCulture) : res_man.GetString("no", currentCulture);
+                        AFCKB.Checked = curJob.isAutoFocus();
+                        VGTB.Text = curJob.withVectorGrid ? res_man.GetString("yes", currentCulture) : res_man.GetString("no", currentCulture);
                         VGCKB.Checked = curJob.withVectorGrid;
-                        CenterTB.Text = curJob.isCenterToCenter ? res_man.GetString("yes", (CultureInfo)currentCulture) : res_man.GetString("no", (CultureInfo)currentCulture);
-                        ColorTB.Text = curJob.isColorMapping ? res_man.GetString("yes", (CultureInfo)currentCulture) : res_man.GetString("no", (CultureInfo)currentCulture);
+                        CenterTB.Text = curJob.isCenterToCenter ? res_man.GetString("yes", currentCulture) : res_man.GetString("no", currentCulture);
+                        ColorTB.Text = curJob.isColorMapping ? res_man.GetString("yes", currentCulture) : res_man.GetString("no", currentCulture);
                         CopyTB.Text = curJob.jobCopies.ToString();
-                        EngrvDirTB.Text = curJob.isBottomUp() ? res_man.GetString("bottomUp", (CultureInfo)currentCulture) : res_man.GetString("topDown", (CultureInfo)currentCulture);
-                        LasrTypeTB.Text = curJob.jobLaserType == LaserType.CO2 ? res_man.GetString("c02", (CultureInfo)currentCulture) : res_man.GetString("fiber", (CultureInfo)currentCulture);
-                        RasTypeTB.Text = curJob.isStamp3D ? res_man.GetString("threeDStamp", (CultureInfo)currentCulture) : res_man.GetString("basic", (CultureInfo)currentCulture);
+                        EngrvDirTB.Text = curJob.isBottomUp() ? res_man.GetString("bottomUp", currentCulture) : res_man.GetString("topDown", currentCulture);
+                        LasrTypeTB.Text = curJob.jobLaserType == LaserType.CO2 ? res_man.GetString("c02", currentCulture) : res_man.GetString("fiber", currentCulture);
+                        RasTypeTB.Text = curJob.isStamp3D ? res_man.GetString("threeDStamp", currentCulture) : res_man.GetString("basic", currentCulture);
                         // Setting these values fires their ValueChanged handlers, which may turn
                         // them red. The colour reset further down must stay after all of these
                         // assignments, or a freshly loaded job would look edited.
@@ -406,8 +400,8 @@ namespace ECC
                         VSpdNUD.Value = (decimal)curJob.jobVSpd;
                         VPwrNUD.Value = (decimal)curJob.jobVPwr;
                         VFrqNUD.Value = (decimal)curJob.jobFreq;
-                        SLOWTB.Text = curJob.isSlowCutting ? res_man.GetString("yes", (CultureInfo)currentCulture) : res_man.GetString("no", (CultureInfo)currentCulture);
-                        PWRCMPTB.Text = curJob.isPwrCmp ? res_man.GetString("yes", (CultureInfo)currentCulture) : res_man.GetString("no", (CultureInfo)currentCulture);
+                        SLOWTB.Text = curJob.isSlowCutting ? res_man.GetString("yes", currentCulture) : res_man.GetString("no", currentCulture);
+                        PWRCMPTB.Text = curJob.isPwrCmp ? res_man.GetString("yes", currentCulture) : res_man.GetString("no", currentCulture);
 
                         //af height 0-12"
                         double afheight = (curJob.autoFocusThick / 1000.0);
@@ -457,7 +451,7 @@ namespace ECC
                         ROTINTB.Text = MainParent.theMachine.rotaryInstalled != 0 ? res_man.GetString(MainParent.theMachine.getRotaryString(rotaryType), currentCulture) : res_man.GetString("no", currentCulture);
                         // The diameter is only editable for a type 2 rotary job that has rotary
                         // enabled.
-                        ROTDUD.Enabled = (curJob.getRotaryType() == 2 && curJob.isRotaryEnabled()) ? true : false;
+                        ROTDUD.Enabled = curJob.getRotaryType() == 2 && curJob.isRotaryEnabled();
                         // This runs last so the changes made while loading above are not taken as
                         // user edits.
                         RSpdNUD.ForeColor = Color.DarkBlue;
@@ -574,7 +568,7 @@ namespace ECC
                         // 16 bits survive.
                         data[9] = (byte)(newVFreq >> 8);
                         data[10] = (byte)(newVFreq);
-                        data[11] = (byte)(newWithVG);
+                        data[11] = newWithVG;
                         
                         data[12] = (byte)(newAFHeight >> 8);
                         data[13] = (byte)(newAFHeight);
